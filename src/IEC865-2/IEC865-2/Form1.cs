@@ -5,15 +5,6 @@ namespace IEC8652
 {
     public partial class Form1 : Form
     {
-        private System.Windows.Forms.TextBox txtEx2n;
-        private System.Windows.Forms.TextBox txtEx2ls;
-        private System.Windows.Forms.TextBox txtEx2k;
-        private System.Windows.Forms.TextBox txtEx5lc;
-        private System.Windows.Forms.TextBox txtEx5Tk1;
-        private System.Windows.Forms.TextBox txtEx5Ik3;
-        private System.Windows.Forms.ComboBox comboBox4;
-        private System.Windows.Forms.TextBox txtEx2dsc;
-        private System.Windows.Forms.TextBox txtEx2bsc;
 
         private void txtEx2n_TextChanged(object sender, EventArgs e)
         {
