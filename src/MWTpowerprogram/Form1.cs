@@ -11,6 +11,11 @@ namespace IEC8652
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             Font fp = new System.Drawing.Font("Arial", 10, FontStyle.Regular);
+            if (Type.GetType("Mono.Runtime") != null)
+            {//Mono draws the page in points and ignores OriginAtMargins: draw in 1/100 inch from the margins, as on Windows
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
+                e.Graphics.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top);
+            }
 
 
 
@@ -220,38 +225,38 @@ namespace IEC8652
                                 e.Graphics.DrawString(sAnswer105, fp, new SolidBrush(Color.Black), 480, 330);
 
 
-                                if (comboBox8.SelectedIndex == 0)
+                                if (comboBox10.SelectedIndex == 0)
                                 {
                                     e.Graphics.DrawString("Shape of subconductor", fp, new SolidBrush(Color.Black), 10, 350);
                                     string sAnswer103 = "Rectangular";
                                     e.Graphics.DrawString(sAnswer103, fp, new SolidBrush(Color.Black), 480, 350);
                                 }
-                                else if (comboBox8.SelectedIndex == 1)
+                                else if (comboBox10.SelectedIndex == 1)
                                 {
                                     e.Graphics.DrawString("Shape of subconductor", fp, new SolidBrush(Color.Black), 10, 350);
                                     string sAnswer103 = "U or I (Axis - x)";
                                     e.Graphics.DrawString(sAnswer103, fp, new SolidBrush(Color.Black), 480, 350);
 
                                 }
-                                else if (comboBox8.SelectedIndex == 2)
+                                else if (comboBox10.SelectedIndex == 2)
                                 {
                                     e.Graphics.DrawString("Shape of subconductor", fp, new SolidBrush(Color.Black), 10, 350);
                                     string sAnswer103 = "U or I (Axis - y)";
                                     e.Graphics.DrawString(sAnswer103, fp, new SolidBrush(Color.Black), 480, 350);
                                 }
-                                else if (comboBox8.SelectedIndex == 3)
+                                else if (comboBox10.SelectedIndex == 3)
                                 {
                                     e.Graphics.DrawString("Shape of subconductor", fp, new SolidBrush(Color.Black), 10, 350);
                                     string sAnswer103 = "Circle";
                                     e.Graphics.DrawString(sAnswer103, fp, new SolidBrush(Color.Black), 480, 350);
                                 }
-                                else if (comboBox8.SelectedIndex == 4)
+                                else if (comboBox10.SelectedIndex == 4)
                                 {
                                     e.Graphics.DrawString("Shape of subconductor", fp, new SolidBrush(Color.Black), 10, 350);
-                                    string sAnswer103 = "Circle";
+                                    string sAnswer103 = "Tubular";
                                     e.Graphics.DrawString(sAnswer103, fp, new SolidBrush(Color.Black), 480, 350);
                                 }
-                                else if (comboBox8.SelectedIndex == 5)
+                                else if (comboBox10.SelectedIndex == 5)
                                 {
                                     e.Graphics.DrawString("Shape of subconductor", fp, new SolidBrush(Color.Black), 10, 350);
                                     string sAnswer103 = "Cubic";
@@ -622,17 +627,17 @@ namespace IEC8652
                                     string strInt10 = "Material";
                                     e.Graphics.DrawString(strInt10, fp, new SolidBrush(Color.Black), 10, 290);
 
-                                    if (comboBox5.SelectedIndex == 0)
+                                    if (comboBox6.SelectedIndex == 0)
                                     {
                                         string rsAnwer = "Aluminium/Steel with cross section ratio >6";
                                         e.Graphics.DrawString(rsAnwer, fp, new SolidBrush(Color.Black), 300, 290);
                                     }
-                                    else if (comboBox5.SelectedIndex == 1)
+                                    else if (comboBox6.SelectedIndex == 1)
                                     {
                                         string rsAnwer = "Aluminium/Steel with cross section ratio<=6";
                                         e.Graphics.DrawString(rsAnwer, fp, new SolidBrush(Color.Black), 300, 290);
                                     }
-                                    else if (comboBox5.SelectedIndex == 2)
+                                    else if (comboBox6.SelectedIndex == 2)
                                     {
                                         string rsAnwer = "Copper";
                                         e.Graphics.DrawString(rsAnwer, fp, new SolidBrush(Color.Black), 300, 290);
