@@ -7,7 +7,7 @@ namespace IEC8652.Tests
 		// made-up strained span: three-phase, I"k 25 kA, Tk1 0,5 s, l 40 m, lc 34 m, a 5 m, S 100 N/mm,
 		// twin bundle (κ 1,8, ds 30 mm, as 0,1 m, spacers 6, 8 and 7 m apart) of Al/St > 6 subconductors of
 		// As 490 mm², m's 1,6 kg/m, E 55000 N/mm²; 50 Hz, gn 9,81; Fst 10000 N at -20 °C and 8000 N at 60 °C
-		public static void Fill(Window w)
+		internal static void Fill(Window w)
 		{
 			w.Pick("comboBox3", 1);
 			w.Pick("comboBox4", 1);

@@ -7,7 +7,7 @@ namespace IEC8652.Tests
 		// made-up busbar: three-phase, I"k 16 kA, κ 1,7, 50 Hz, three or more spans of 1,2 m, a 0,2 m,
 		// rectangular main conductor 60 x 30 mm of m' 3,24 kg/m, E 70000 N/mm², Rp0,2 120 and R'p0,2 180 N/mm²,
 		// two rectangular subconductors 60 x 10 mm, 2 spacers 0,4 m apart, without automatic reclosing
-		public static void Fill(Window w)
+		internal static void Fill(Window w)
 		{
 			w.Pick("comboBox7", 1);
 			w.Pick("cmbEx2Spans", 4);

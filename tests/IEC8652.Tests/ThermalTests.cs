@@ -5,7 +5,7 @@ namespace IEC8652.Tests
 	public class ThermalTests
 	{
 		// made-up copper conductor of 300 mm²: I"k3 20 kA, Ik 16 kA, κ 1,8, Tk 0,5 s, 50 Hz, 80 °C → 250 °C, base 20 °C
-		public static void Fill(Window w)
+		internal static void Fill(Window w)
 		{
 			w.Pick("cmbEx6Material", 0);
 			w.Type("txtEx6Ik3_2", "20", "txtEx6Ik3", "16", "txtEx6kappa", "1,8", "txtEx6Tk", "0,5", "txtEx6f", "50",
