@@ -63,7 +63,6 @@ namespace IEC8652
 				ff=1.8;
 			else if((ra1>=1.2)&&(ra1<1.6))
 			{
-				LtLTP=0;
 				if(LtLTP==0)
 					ff=1.23+7.2*Module1.log10(ra1);
 				else
@@ -71,7 +70,6 @@ namespace IEC8652
 			}
 			else if((ra1>=1.6)&&(ra1<2.4))
 			{
-				LtLTP=0;
 				if(LtLTP==0)
 					ff=2.7;
 				else
@@ -79,7 +77,6 @@ namespace IEC8652
 			}
 			else if((ra1>=2.4)&&(ra1<2.74))
 			{
-				LtLTP=0;
 				if(LtLTP==0)
 					ff=8.59-15.5*Module1.log10(ra1);
 				else
@@ -311,7 +308,7 @@ namespace IEC8652
 			if(sub)
 				ssdm=computeVs(fcs/f,kappa)*vrs*fs*ls/(16.0*zs);
 			bsd=smdm+ssdm;
-			vfvr=computeVf(fc/f,kappa,type)*vr;
+			vfvr=computeVf(fc/f,kappa,(type==1)?0:1)*vr;//computeVf: 0 = three-phase, 1 = line-to-line
 			if(bsd>=0.8*rpmax)
 				vfvr=1.0;
 			else if(vfvr>0.8*rpmax/bsd)

@@ -90,6 +90,25 @@ namespace IEC8652.Tests
 		}
 
 		[Fact]
+		public void DetailedSupportForceFactorFollowsTheFaultType()
+		{
+			using (Window w = new Window())
+			{
+				Fill(w);
+				w.Pick("comboBox2", 0);
+				w.Type("txtEx2l", "1,4");
+				w.Press("button2");
+				// fc = 3,56/1,4²·√(E·J/m') = 98,093 Hz, fc/f = 1,962; σtot = 25,18e6 → cap 0,8·180e6/σtot = 5,72
+				// three-phase: VF = 2,7; line-to-line: VF = 1,8 (σtot = 29,08e6, cap 4,95)
+				Assert.Equal(0.4 * 2.7, w.Number("txtEx2OSD") / w.Number("Fm3txt"), 12);
+				w.Pick("comboBox7", 0);
+				w.Press("button2");
+				w.Near("Fm3txt", 2048.7302321134725);
+				Assert.Equal(0.4 * 1.8, w.Number("txtEx2OSD") / w.Number("Fm3txt"), 12);
+			}
+		}
+
+		[Fact]
 		public void AutomaticReclosingRaisesTheStresses()
 		{
 			using (Window w = new Window())
