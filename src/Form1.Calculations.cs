@@ -22,20 +22,20 @@ namespace IEC8652
 			s1=(e-1.0)/c;
 			l1=s1*s1;
 			f1=s1*l1;
-			f6=e/c*(Module1.log(1.0+t)-Module1.log(1+e*e/(c*c)));
-			f5=1.0/c*(Module1.log(1.0+t)-Module1.log(1.0+l1));
-			f4=e/c*(Module1.log(1+e*e/(c*c))-Module1.log(1.0+l1));
-			h2=t*Module1.atan(1.0/x1);
-			g3=e*e/(c*c)*Module1.atan(c/e);
-			h1=l1*Module1.atan(1.0/s1);
+			f6=e/c*(Math.Log(1.0+t)-Math.Log(1+e*e/(c*c)));
+			f5=1.0/c*(Math.Log(1.0+t)-Math.Log(1.0+l1));
+			f4=e/c*(Math.Log(1+e*e/(c*c))-Math.Log(1.0+l1));
+			h2=t*Math.Atan(1.0/x1);
+			g3=e*e/(c*c)*Math.Atan(c/e);
+			h1=l1*Math.Atan(1.0/s1);
 			x2=t*x1;
-			f10=-f1*(Module1.log(1.0+l1)-Module1.log(l1));
-			f9=-x2*(Module1.log(1.0+t)-Module1.log(t));
-			kvi1=2.0*e*e*e/(c*c*c)*Module1.log(1.0+c*c/(e*e));
+			f10=-f1*(Math.Log(1.0+l1)-Math.Log(l1));
+			f9=-x2*(Math.Log(1.0+t)-Math.Log(t));
+			kvi1=2.0*e*e*e/(c*c*c)*Math.Log(1.0+c*c/(e*e));
 			f2=f9+f10+kvi1;
 			cba1=6.0*(h2+h1-2*g3);
 			f3=3.0*(f6+f5-f4);
-			k2s=2.0*(Module1.atan(x1)+Module1.atan(s1)-2*Module1.atan(e/c));
+			k2s=2.0*(Math.Atan(x1)+Math.Atan(s1)-2*Math.Atan(e/c));
 			k=(f2+cba1+f3+k2s);
 			k1s1=k*e*c/6.0;
 			return k1s1;
@@ -48,11 +48,11 @@ namespace IEC8652
 			if(kk1>1.6)
 				kk1=1.6;
 			if(ra1<0.04)
-				ff=0.232+3.52*Module1.exp(-1.45*kk1)+0.166*Module1.log10(ra1);
+				ff=0.232+3.52*Math.Exp(-1.45*kk1)+0.166*Math.Log10(ra1);
 			else if((ra1>=0.04)&&(ra1<0.8))
 			{
-				x1=2.38+6.0*Module1.log10(ra1);
-				x2=0.839+3.52*Module1.exp(-1.45*kk1)+0.6*Module1.log10(ra1);
+				x1=2.38+6.0*Math.Log10(ra1);
+				x2=0.839+3.52*Math.Exp(-1.45*kk1)+0.6*Math.Log10(ra1);
 				if(x1>x2)
 					k1=x1;
 				else
@@ -64,7 +64,7 @@ namespace IEC8652
 			else if((ra1>=1.2)&&(ra1<1.6))
 			{
 				if(LtLTP==0)
-					ff=1.23+7.2*Module1.log10(ra1);
+					ff=1.23+7.2*Math.Log10(ra1);
 				else
 					ff=1.8;
 			}
@@ -78,14 +78,14 @@ namespace IEC8652
 			else if((ra1>=2.4)&&(ra1<2.74))
 			{
 				if(LtLTP==0)
-					ff=8.59-15.5*Module1.log10(ra1);
+					ff=8.59-15.5*Math.Log10(ra1);
 				else
 					ff=1.8;
 			}
 			else if((ra1>=2.74)&&(ra1<3.0))
-				ff=8.59-15.5*Module1.log10(ra1);
+				ff=8.59-15.5*Math.Log10(ra1);
 			else if((ra1>=3.0)&&(ra1<6.0))
-				ff=1.5-0.646*Module1.log10(ra1);
+				ff=1.5-0.646*Math.Log10(ra1);
 			else
 				ff=1.0;
 			return ff;
@@ -97,10 +97,10 @@ namespace IEC8652
 			if(kk2>1.6)
 				kk2=1.6;
 			if(ra2<0.04)
-				vs=0.0929+4.49*Module1.exp(-1.68*kk2)+0.0664*Module1.log10(ra2);
+				vs=0.0929+4.49*Math.Exp(-1.68*kk2)+0.0664*Math.Log10(ra2);
 			else if((ra2>=0.04)&&(ra2<0.8))
 			{
-				x1=0.756+4.49*Module1.exp(-1.68*kk2)+0.54*Module1.log10(ra2);
+				x1=0.756+4.49*Math.Exp(-1.68*kk2)+0.54*Math.Log10(ra2);
 				if(x1>1.0)
 					vs=1.0;
 				else
@@ -117,7 +117,7 @@ namespace IEC8652
 			if(ra3<=0.05)
 				vr=1.8;
 			else if((ra3>0.05)&&(ra3<1.0))
-				vr=1.0-0.615*Module1.log10(ra3);
+				vr=1.0-0.615*Math.Log10(ra3);
 			else
 				vr=1.0;
 			return vr;
@@ -146,7 +146,7 @@ namespace IEC8652
 					break;
 			}//end switch
 
-			c33c=ve/Module1.sqrt(1.0+a1*logos);
+			c33c=ve/Math.Sqrt(1.0+a1*logos);
 			return c33c;
 		}//end of computeC_3c
 		//------------------------------------------------------------
@@ -164,15 +164,15 @@ namespace IEC8652
 			DiscRim=a2*a2-p*p*p;
 			if(DiscRim <= 0.0)
 			{// Yparxoun tria pragmatika diakrita.
-				b2=Module1.acos(a2/Module1.sqrt(p*p*p));
-				*r1=-2.0*Module1.sqrt(p)*Module1.cos(b2/3.0)-x/3.0;
-				*r2=-2.0*Module1.sqrt(p)*Module1.cos((b2+6.283185307179586)/3.0)-x/3.0;
-				*r3=-2.0*Module1.sqrt(p)*Module1.cos((b2+2*6.283185307179586)/3.0)-x/3.0;
+				b2=Math.Acos(a2/Math.Sqrt(p*p*p));
+				*r1=-2.0*Math.Sqrt(p)*Math.Cos(b2/3.0)-x/3.0;
+				*r2=-2.0*Math.Sqrt(p)*Math.Cos((b2+6.283185307179586)/3.0)-x/3.0;
+				*r3=-2.0*Math.Sqrt(p)*Math.Cos((b2+2*6.283185307179586)/3.0)-x/3.0;
 				NoR=3;
 			}//end of if(DiscRim<=0.0)
 			else
 			{// Yparxei monadiki pragmatiki riza.
-				*r1=Module1.pow(Module1.sqrt(DiscRim)+Module1.fabs(a2),1.0/3.0);
+				*r1=Math.Pow(Math.Sqrt(DiscRim)+Math.Abs(a2),1.0/3.0);
 				*r1=*r1+p/(*r1);
 				if(a2<0.0)
 					c2=1.0;
@@ -196,10 +196,10 @@ namespace IEC8652
 					break;
 				case 3: z=Math.PI*d*d*d/32.0; j=Math.PI*d*d*d*d/64.0; q=1.7;
 					break;
-				case 4: x=Module1.pow(d,4.0)-Module1.pow(d-2.0*b,4.0);
+				case 4: x=Math.Pow(d,4.0)-Math.Pow(d-2.0*b,4.0);
 					z=Math.PI*x/(32.0*d);
 					j=Math.PI*x/64.0;
-					q=1.7*(1.0-Module1.pow(1.0-2.0*b/d,3.0))/(1.0-Module1.pow(1.0-2.0*b/d,4.0));
+					q=1.7*(1.0-Math.Pow(1.0-2.0*b/d,3.0))/(1.0-Math.Pow(1.0-2.0*b/d,4.0));
 					break;
 				default: z=b*d*d/6.0; j=b*d*d*d/12.0; q=1.5;
 					break;
@@ -245,7 +245,7 @@ namespace IEC8652
 			}
 
 			//forces between main conductors and between subconductors
-			ip=kappa*Module1.sqrt(2.0)*ik;
+			ip=kappa*Math.Sqrt(2.0)*ik;
 			if(shape==3||shape==4)
 				am=a;
 			else if(shape==2)
@@ -253,7 +253,7 @@ namespace IEC8652
 			else
 				am=a/ComputeK1s(a,b,d);
 			if(type==1)
-				fm=2e-7*Module1.sqrt(3.0)/2.0*ip*ip*l/am;
+				fm=2e-7*Math.Sqrt(3.0)/2.0*ip*ip*l/am;
 			else
 				fm=2e-7*ip*ip*l/am;
 			if(sub)
@@ -271,13 +271,13 @@ namespace IEC8652
 				fs=2e-7*(ip/n)*(ip/n)*ls/as1;
 				computeSection(shapes,bs,ds,out zs,out js,out q);
 				z=n*zs;
-				fc=computeC_3c(0.0,k,ls,l)*gamma[spans]/(l*l)*Module1.sqrt(E*js/(ms/n));
-				fcs=3.56/(ls*ls)*Module1.sqrt(E*js/(ms/n));
+				fc=computeC_3c(0.0,k,ls,l)*gamma[spans]/(l*l)*Math.Sqrt(E*js/(ms/n));
+				fcs=3.56/(ls*ls)*Math.Sqrt(E*js/(ms/n));
 			}
 			else
 			{
 				computeSection(shape,b,d,out z,out j,out q);
-				fc=gamma[spans]/(l*l)*Module1.sqrt(E*j/ms);
+				fc=gamma[spans]/(l*l)*Math.Sqrt(E*j/ms);
 			}
 
 			//simplified method
@@ -336,10 +336,10 @@ namespace IEC8652
 		{//start of computeV2x: factor v2 at x = f*Tpi, y = f*tau, g = atan(omega*tau)
 			double A,B,C;
 
-			A=(Module1.sin(4.0*Math.PI*x-2.0*g)+Module1.sin(2.0*g))/(4.0*Math.PI*x);
-			B=y/x*(1.0-Module1.exp(-2.0*x/y))*Module1.sin(g)*Module1.sin(g);
-			C=4.0*y*Module1.sin(g)/(x*(1.0+4.0*Math.PI*Math.PI*y*y))*(Module1.exp(-x/y)*(Module1.sin(2.0*Math.PI*x-g)
-				+2.0*Math.PI*y*Module1.cos(2.0*Math.PI*x-g))+Module1.sin(g)-2.0*Math.PI*y*Module1.cos(g));
+			A=(Math.Sin(4.0*Math.PI*x-2.0*g)+Math.Sin(2.0*g))/(4.0*Math.PI*x);
+			B=y/x*(1.0-Math.Exp(-2.0*x/y))*Math.Sin(g)*Math.Sin(g);
+			C=4.0*y*Math.Sin(g)/(x*(1.0+4.0*Math.PI*Math.PI*y*y))*(Math.Exp(-x/y)*(Math.Sin(2.0*Math.PI*x-g)
+				+2.0*Math.PI*y*Math.Cos(2.0*Math.PI*x-g))+Math.Sin(g)-2.0*Math.PI*y*Math.Cos(g));
 			return 1.0-A+B-C;
 		}//end of computeV2x
 		//------------------------------------------------------------
@@ -352,17 +352,17 @@ namespace IEC8652
 				kk=1.03;
 			if(kk>1.999)
 				kk=1.999;
-			wt=-3.0/Module1.log((kk-1.02)/0.98);
+			wt=-3.0/Math.Log((kk-1.02)/0.98);
 			y=wt/(2.0*Math.PI);
-			g=Module1.atan(wt);
+			g=Math.Atan(wt);
 			step=(Math.Max(2.0,3.0*v1)-1e-6)/2000.0;
 			x1=1e-6;
 			x2=x1;
-			h1=x1*Module1.sqrt(computeV2x(x1,y,g))-v1;
+			h1=x1*Math.Sqrt(computeV2x(x1,y,g))-v1;
 			for(i=1;i<=2000;i++)
 			{//scan for the first sign change
 				x2=1e-6+i*step;
-				h2=x2*Module1.sqrt(computeV2x(x2,y,g))-v1;
+				h2=x2*Math.Sqrt(computeV2x(x2,y,g))-v1;
 				if(h1*h2<=0.0)
 					break;
 				x1=x2;
@@ -371,7 +371,7 @@ namespace IEC8652
 			for(i=0;i<60;i++)
 			{//bisection
 				xm=(x1+x2)/2.0;
-				hm=xm*Module1.sqrt(computeV2x(xm,y,g))-v1;
+				hm=xm*Math.Sqrt(computeV2x(xm,y,g))-v1;
 				if(h1*hm<=0.0)
 					x2=xm;
 				else
@@ -435,7 +435,7 @@ namespace IEC8652
 					ls=ls/cnt;
 				else
 					ls=lc;
-				s1=Module1.sin(Math.PI/n);
+				s1=Math.Sin(Math.PI/n);
 				effective=(as1/ds<=2.0&&ls>=50.0*as1)||(as1/ds<=2.5&&ls>=70.0*as1);
 			}
 			if(!txtEx5nc.Text.Equals("")&&!txtEx5mc.Text.Equals(""))
@@ -448,37 +448,37 @@ namespace IEC8652
 			else
 				F=2e-7*ik*ik/a*lc/l;
 			r=F/(n*msx*gn);
-			d1=Module1.atan(r)*180.0/Math.PI;
+			d1=Math.Atan(r)*180.0/Math.PI;
 
 			for(t=0;t<2;t++)
 			{//t=0: -20C, t=1: 60C
 				bc=n*msx*gn*l*l/(8.0*fst[t]);
-				T=2.0*Math.PI*Module1.sqrt(0.8*bc/gn);
-				tres=T/(Module1.pow(1.0+r*r,0.25)*(1.0-Math.PI*Math.PI/64.0*(d1/90.0)*(d1/90.0)));
+				T=2.0*Math.PI*Math.Sqrt(0.8*bc/gn);
+				tres=T/(Math.Pow(1.0+r*r,0.25)*(1.0-Math.PI*Math.PI/64.0*(d1/90.0)*(d1/90.0)));
 				if(fst[t]/(n*As)<=50e6)
-					Es=E*(0.3+0.7*Module1.sin(Math.PI/2.0*fst[t]/(n*As*50e6)));
+					Es=E*(0.3+0.7*Math.Sin(Math.PI/2.0*fst[t]/(n*As*50e6)));
 				else
 					Es=E;
 				N=1.0/(S*l)+1.0/(n*Es*As);
-				zeta=(n*gn*msx*l)*(n*gn*msx*l)/(24.0*Module1.pow(fst[t],3.0)*N);
+				zeta=(n*gn*msx*l)*(n*gn*msx*l)/(24.0*Math.Pow(fst[t],3.0)*N);
 				if(tk1/tres<=0.5)
-					dk=d1*(1.0-Module1.cos(2.0*Math.PI*tk1/tres));
+					dk=d1*(1.0-Math.Cos(2.0*Math.PI*tk1/tres));
 				else
 					dk=2.0*d1;
 				if(dk<=90.0)
-					chi=1.0-r*Module1.sin(dk*Math.PI/180.0);
+					chi=1.0-r*Math.Sin(dk*Math.PI/180.0);
 				else
 					chi=1.0-r;
 				if(chi>=0.766)
-					dm=1.25*Module1.acos(chi)*180.0/Math.PI;
+					dm=1.25*Math.Acos(chi)*180.0/Math.PI;
 				else if(chi>=-0.985)
-					dm=10.0+Module1.acos(chi)*180.0/Math.PI;
+					dm=10.0+Math.Acos(chi)*180.0/Math.PI;
 				else
 					dm=180.0;
 				if(tk1>=tres/4.0)
-					phi=3.0*(Module1.sqrt(1.0+r*r)-1.0);
+					phi=3.0*(Math.Sqrt(1.0+r*r)-1.0);
 				else
-					phi=3.0*(r*Module1.sin(dk*Math.PI/180.0)+Module1.cos(dk*Math.PI/180.0)-1.0);
+					phi=3.0*(r*Math.Sin(dk*Math.PI/180.0)+Math.Cos(dk*Math.PI/180.0)-1.0);
 				if(threeroots(phi*phi,phi*(2.0+zeta),1.0+2.0*zeta,-zeta*(2.0+phi),&r1,&r2,&r3)==3)
 					psi=Math.Max(r1,Math.Max(r2,r3));
 				else
@@ -488,7 +488,7 @@ namespace IEC8652
 				ft=fst[t]*(1.0+phi*psi);
 				if(bundle)
 					ft=1.1*ft;
-				ff=1.2*fst[t]*Module1.sqrt(1.0+8.0*zeta*dm/180.0);
+				ff=1.2*fst[t]*Math.Sqrt(1.0+8.0*zeta*dm/180.0);
 				force=Math.Max(force,ft);
 				if(r>0.6&&dm>=70.0)
 				{
@@ -502,7 +502,7 @@ namespace IEC8652
 					eth=cth[comboBox6.SelectedIndex]*(ik/(n*As))*(ik/(n*As))*tres/4.0;
 				else
 					eth=cth[comboBox6.SelectedIndex]*(ik/(n*As))*(ik/(n*As))*tk1;
-				CD=Module1.sqrt(1.0+3.0/8.0*(l/bc)*(l/bc)*(eela+eth));
+				CD=Math.Sqrt(1.0+3.0/8.0*(l/bc)*(l/bc)*(eela+eth));
 				if(r<=0.8)
 					CF=1.05;
 				else if(r<1.8)
@@ -510,11 +510,11 @@ namespace IEC8652
 				else
 					CF=1.15;
 				if(strained&&dm>=d1)
-					bh=CF*CD*bc*Module1.sin(d1*Math.PI/180.0);
+					bh=CF*CD*bc*Math.Sin(d1*Math.PI/180.0);
 				else if(!strained&&dm>=90.0)
 					bh=CF*CD*bc;
 				else
-					bh=CF*CD*bc*Module1.sin(dm*Math.PI/180.0);
+					bh=CF*CD*bc*Math.Sin(dm*Math.PI/180.0);
 				bhmax=Math.Max(bhmax,bh);
 				txtTr[t].Text=Convert.ToString(tres);
 				txtFt[t].Text=Convert.ToString(ft);
@@ -528,15 +528,15 @@ namespace IEC8652
 					fpi=ft;
 				else
 				{
-					v1=f/s1*Module1.sqrt((as1-ds)*ms/(2e-7*(ik/n)*(ik/n)*(n-1)/as1));
+					v1=f/s1*Math.Sqrt((as1-ds)*ms/(2e-7*(ik/n)*(ik/n)*(n-1)/as1));
 					v2=computeV2(v1,kk);
-					w=Module1.sqrt(as1/ds-1.0);
-					v3=(ds/as1)/s1*w/Module1.atan(w);
+					w=Math.Sqrt(as1/ds-1.0);
+					v3=(ds/as1)/s1*w/Math.Atan(w);
 					fv=(n-1)*2e-7*(ik/n)*(ik/n)*(ls/as1)*(v2/v3);
 					est=1.5*fst[t]*ls*ls*N*s1*s1/((as1-ds)*(as1-ds));
-					epi=0.375*n*fv*ls*ls*ls*N*s1*s1*s1/Module1.pow(as1-ds,3.0);
-					j=Module1.sqrt(epi/(1.0+est));
-					gf=9.0/8.0*n*(n-1)*2e-7*(ik/n)*(ik/n)*N*v2*Module1.pow(ls/(as1-ds),4.0)*Module1.pow(s1,4.0);
+					epi=0.375*n*fv*ls*ls*ls*N*s1*s1*s1/Math.Pow(as1-ds,3.0);
+					j=Math.Sqrt(epi/(1.0+est));
+					gf=9.0/8.0*n*(n-1)*2e-7*(ik/n)*(ik/n)*N*v2*Math.Pow(ls/(as1-ds),4.0)*Math.Pow(s1,4.0);
 					if(j>=1.0)
 					{//subconductors clash
 						if(threeroots(1.0,est,0.0,-j*j*(1.0+est),&r1,&r2,&r3)==3)
@@ -544,7 +544,7 @@ namespace IEC8652
 						else
 							xi=r1;
 						v4=(as1-ds)/ds;
-						ve=0.5+Module1.sqrt(gf/Module1.pow(xi,3.0)*(1.0-Module1.atan(Module1.sqrt(v4))/Module1.sqrt(v4))-0.25);
+						ve=0.5+Math.Sqrt(gf/Math.Pow(xi,3.0)*(1.0-Math.Atan(Math.Sqrt(v4))/Math.Sqrt(v4))-0.25);
 						fpi=fst[t]*(1.0+ve/est*xi);
 						clash=true;
 					}
@@ -556,15 +556,15 @@ namespace IEC8652
 						{
 							eta=(lo+hi)/2.0;
 							u=1.0-eta*(1.0-ds/as1);
-							w=Module1.sqrt((1.0-u)/u);
-							if(eta*eta*eta+est*eta-j*j*(1.0+est)*v3/(u/s1*w/Module1.atan(w))<0.0)
+							w=Math.Sqrt((1.0-u)/u);
+							if(eta*eta*eta+est*eta-j*j*(1.0+est)*v3/(u/s1*w/Math.Atan(w))<0.0)
 								lo=eta;
 							else
 								hi=eta;
 						}
 						eta=(lo+hi)/2.0;
 						v4=eta*(as1-ds)/(as1-eta*(as1-ds));
-						ve=0.5+Module1.sqrt(gf/Module1.pow(eta,4.0)*(1.0-Module1.atan(Module1.sqrt(v4))/Module1.sqrt(v4))-0.25);
+						ve=0.5+Math.Sqrt(gf/Math.Pow(eta,4.0)*(1.0-Math.Atan(Math.Sqrt(v4))/Math.Sqrt(v4))-0.25);
 						fpi=fst[t]*(1.0+ve/est*eta*eta);
 						noclash=true;
 					}
@@ -617,8 +617,8 @@ namespace IEC8652
 				m=0.0;
 			else
 			{
-				x=Module1.log(kappa-1.0);
-				m=(Module1.exp(4.0*f*tk*x)-1.0)/(2.0*f*tk*x);
+				x=Math.Log(kappa-1.0);
+				m=(Math.Exp(4.0*f*tk*x)-1.0)/(2.0*f*tk*x);
 			}
 			//factor n for the heat effect of the ac component
 			R=ik2/ik;
@@ -628,16 +628,16 @@ namespace IEC8652
 			{
 				P=R/(0.88+0.17*R);
 				td=3.1/P;
-				n=(1.0+td/(20.0*tk)*(1.0-Module1.exp(-20.0*tk/td))*(R-P)*(R-P)
-					+td/(2.0*tk)*(1.0-Module1.exp(-2.0*tk/td))*(P-1.0)*(P-1.0)
-					+td/(5.0*tk)*(1.0-Module1.exp(-10.0*tk/td))*(R-P)
-					+2.0*td/tk*(1.0-Module1.exp(-tk/td))*(P-1.0)
-					+td/(5.5*tk)*(1.0-Module1.exp(-11.0*tk/td))*(R-P)*(P-1.0))/(R*R);
+				n=(1.0+td/(20.0*tk)*(1.0-Math.Exp(-20.0*tk/td))*(R-P)*(R-P)
+					+td/(2.0*tk)*(1.0-Math.Exp(-2.0*tk/td))*(P-1.0)*(P-1.0)
+					+td/(5.0*tk)*(1.0-Math.Exp(-10.0*tk/td))*(R-P)
+					+2.0*td/tk*(1.0-Math.Exp(-tk/td))*(P-1.0)
+					+td/(5.5*tk)*(1.0-Math.Exp(-11.0*tk/td))*(R-P)*(P-1.0))/(R*R);
 			}
-			ith=ik2*Module1.sqrt(m+n);
+			ith=ik2*Math.Sqrt(m+n);
 			sth=ith/A;
-			sthr=Module1.sqrt(k20[mat]*c[mat]*rho[mat]/a20[mat]*Module1.log((1.0+a20[mat]*(thetae-theta0))/(1.0+a20[mat]*(thetab-theta0))));
-			marg=sthr*Module1.sqrt(1.0/tk);
+			sthr=Math.Sqrt(k20[mat]*c[mat]*rho[mat]/a20[mat]*Math.Log((1.0+a20[mat]*(thetae-theta0))/(1.0+a20[mat]*(thetab-theta0))));
+			marg=sthr*Math.Sqrt(1.0/tk);
 
 			txtEx6Sthr.Text=Convert.ToString(sthr);
 			txtEx6m.Text=Convert.ToString(m);
