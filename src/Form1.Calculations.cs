@@ -8,15 +8,13 @@ namespace IEC8652
 		//------------------------------------------------------------
 		double ComputeK1s(double a, double b, double d)
 		{//start of ComputeK1s
-			double k1s1;
 			double e,c;
 
 			e=a/d;
 			c=b/d;
 
-			double f1,f2,f3,f4,f5,f6,f9,f10,cba1,k,l1,kvi1,x1,x2,k1s,k2s,s1,g3,t,h1,h2;
+			double f1,f2,f3,f4,f5,f6,f9,f10,cba1,k,l1,kvi1,x1,x2,k2s,s1,g3,t,h1,h2;
 
-			k1s=e*c/6.0;
 			x1=(e+1.0)/c;
 			t=x1*x1;
 			s1=(e-1.0)/c;
@@ -37,13 +35,12 @@ namespace IEC8652
 			f3=3.0*(f6+f5-f4);
 			k2s=2.0*(Math.Atan(x1)+Math.Atan(s1)-2*Math.Atan(e/c));
 			k=(f2+cba1+f3+k2s);
-			k1s1=k*e*c/6.0;
-			return k1s1;
+			return k*e*c/6.0;
 		}//end of ComputeK1s
 		//------------------------------------------------------------
 		double computeVf(double ra1,double kk1,int LtLTP)
 		{//start of Vf
-			double ff,k1,x1,x2;
+			double ff,x1,x2;
 
 			if(kk1>1.6)
 				kk1=1.6;
@@ -54,10 +51,9 @@ namespace IEC8652
 				x1=2.38+6.0*Math.Log10(ra1);
 				x2=0.839+3.52*Math.Exp(-1.45*kk1)+0.6*Math.Log10(ra1);
 				if(x1>x2)
-					k1=x1;
+					ff=x1;
 				else
-					k1=x2;
-				ff=k1;
+					ff=x2;
 			}//end (ra1>0.04)&&(ra1<0.8)
 			else if((ra1>=0.8)&&(ra1<1.2))
 				ff=1.8;
@@ -125,8 +121,7 @@ namespace IEC8652
 		//------------------------------------------------------------
 		double computeC_3c(double logos,int k,double ls,double l)
 		{//start of computeC_3c function
-			double a1=0.0,c33c;
-			double ve=1.0;
+			double a1=0.0;
 
 			switch(k)
 			{
@@ -146,8 +141,7 @@ namespace IEC8652
 					break;
 			}//end switch
 
-			c33c=ve/Math.Sqrt(1.0+a1*logos);
-			return c33c;
+			return 1.0/Math.Sqrt(1.0+a1*logos);
 		}//end of computeC_3c
 		//------------------------------------------------------------
 		unsafe int threeroots(double a,double b,double c,double d,double *r1,double *r2,double *r3)
@@ -166,8 +160,8 @@ namespace IEC8652
 			{// Yparxoun tria pragmatika diakrita.
 				b2=Math.Acos(a2/Math.Sqrt(p*p*p));
 				*r1=-2.0*Math.Sqrt(p)*Math.Cos(b2/3.0)-x/3.0;
-				*r2=-2.0*Math.Sqrt(p)*Math.Cos((b2+6.283185307179586)/3.0)-x/3.0;
-				*r3=-2.0*Math.Sqrt(p)*Math.Cos((b2+2*6.283185307179586)/3.0)-x/3.0;
+				*r2=-2.0*Math.Sqrt(p)*Math.Cos((b2+2.0*Math.PI)/3.0)-x/3.0;
+				*r3=-2.0*Math.Sqrt(p)*Math.Cos((b2+4.0*Math.PI)/3.0)-x/3.0;
 				NoR=3;
 			}//end of if(DiscRim<=0.0)
 			else
