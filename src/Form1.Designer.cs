@@ -1,9 +1,9 @@
 namespace IEC8652
 {
-    using global::System;
-    using global::System.ComponentModel;
-    using global::System.Drawing;
-    using global::System.Windows.Forms;
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
 
     public partial class Form1 : Form
     {

@@ -316,7 +316,7 @@ namespace IEC8652
 		/// <summary> 
 		/// Clean up any resources being used.
 		/// </summary>
-		void nv()
+		void DisposeComponents()
 		{
 			if( components != null )
 				components.Dispose();
