@@ -1,6 +1,7 @@
 namespace IEC8652
 {
     using System;
+    using System.Text.RegularExpressions;
     using System.Windows.Forms;
 
     public partial class Form1 : System.Windows.Forms.Form
@@ -49,7 +50,7 @@ namespace IEC8652
                 || txtEx5l.Text.Contains("|") || txtEx5l.Text.Contains("'")
                 || txtEx5l.Text.Contains("<") || txtEx5l.Text.Contains(".")
                 || txtEx5l.Text.Contains(">") || txtEx5l.Text.Contains("/")
-                || txtEx5l.Text.Contains("?") || txtEx5l.Text.Contains(",,")))
+                || txtEx5l.Text.Contains("?") || txtEx5l.Text.Contains(",,") || Regex.IsMatch(txtEx5l.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -103,7 +104,7 @@ namespace IEC8652
                 || txtEx5lc.Text.Contains("|") || txtEx5lc.Text.Contains("'")
                 || txtEx5lc.Text.Contains("<") || txtEx5lc.Text.Contains(".")
                 || txtEx5lc.Text.Contains(">") || txtEx5lc.Text.Contains("/")
-                || txtEx5lc.Text.Contains("?") || txtEx5lc.Text.Contains(",,")))
+                || txtEx5lc.Text.Contains("?") || txtEx5lc.Text.Contains(",,") || Regex.IsMatch(txtEx5lc.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -156,7 +157,7 @@ namespace IEC8652
                 || txtEx5a.Text.Contains("|") || txtEx5a.Text.Contains("'")
                 || txtEx5a.Text.Contains("<") || txtEx5a.Text.Contains(".")
                 || txtEx5a.Text.Contains(">") || txtEx5a.Text.Contains("/")
-                || txtEx5a.Text.Contains("?") || txtEx5a.Text.Contains(",,")))
+                || txtEx5a.Text.Contains("?") || txtEx5a.Text.Contains(",,") || Regex.IsMatch(txtEx5a.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -210,7 +211,7 @@ namespace IEC8652
                 || txtEx5S.Text.Contains("|") || txtEx5S.Text.Contains("'")
                 || txtEx5S.Text.Contains("<") || txtEx5S.Text.Contains(".")
                 || txtEx5S.Text.Contains(">") || txtEx5S.Text.Contains("/")
-                || txtEx5S.Text.Contains("?") || txtEx5S.Text.Contains(",,")))
+                || txtEx5S.Text.Contains("?") || txtEx5S.Text.Contains(",,") || Regex.IsMatch(txtEx5S.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -264,7 +265,7 @@ namespace IEC8652
                 || txtEx5As.Text.Contains("|") || txtEx5As.Text.Contains("'")
                 || txtEx5As.Text.Contains("<") || txtEx5As.Text.Contains(".")
                 || txtEx5As.Text.Contains(">") || txtEx5As.Text.Contains("/")
-                || txtEx5As.Text.Contains("?") || txtEx5As.Text.Contains(",,")))
+                || txtEx5As.Text.Contains("?") || txtEx5As.Text.Contains(",,") || Regex.IsMatch(txtEx5As.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -318,7 +319,7 @@ namespace IEC8652
                 || txtEx5ms.Text.Contains("|") || txtEx5ms.Text.Contains("'")
                 || txtEx5ms.Text.Contains("<") || txtEx5ms.Text.Contains(".")
                 || txtEx5ms.Text.Contains(">") || txtEx5ms.Text.Contains("/")
-                || txtEx5ms.Text.Contains("?") || txtEx5ms.Text.Contains(",,")))
+                || txtEx5ms.Text.Contains("?") || txtEx5ms.Text.Contains(",,") || Regex.IsMatch(txtEx5ms.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -371,7 +372,7 @@ namespace IEC8652
                 || txtEx5f.Text.Contains("|") || txtEx5f.Text.Contains("'")
                 || txtEx5f.Text.Contains("<") || txtEx5f.Text.Contains(".")
                 || txtEx5f.Text.Contains(">") || txtEx5f.Text.Contains("/")
-                || txtEx5f.Text.Contains("?") || txtEx5f.Text.Contains(",,")))
+                || txtEx5f.Text.Contains("?") || txtEx5f.Text.Contains(",,") || Regex.IsMatch(txtEx5f.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -425,7 +426,7 @@ namespace IEC8652
                 || txtEx5E.Text.Contains("|") || txtEx5E.Text.Contains("'")
                 || txtEx5E.Text.Contains("<") || txtEx5E.Text.Contains(".")
                 || txtEx5E.Text.Contains(">") || txtEx5E.Text.Contains("/")
-                || txtEx5E.Text.Contains("?") || txtEx5E.Text.Contains(",,")))
+                || txtEx5E.Text.Contains("?") || txtEx5E.Text.Contains(",,") || Regex.IsMatch(txtEx5E.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtEx5E.Clear();

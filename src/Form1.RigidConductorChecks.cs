@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace IEC8652
@@ -33,7 +34,7 @@ namespace IEC8652
 				txtEx2l.Text.Contains("_") || txtEx2l.Text.Contains("=") || txtEx2l.Text.Contains("+") ||
 				txtEx2l.Text.Contains(";") || txtEx2l.Text.Contains(":") || txtEx2l.Text.Contains("|") ||
 				txtEx2l.Text.Contains("'") || txtEx2l.Text.Contains("<") || txtEx2l.Text.Contains(".") ||
-				txtEx2l.Text.Contains(">") || txtEx2l.Text.Contains("/") || txtEx2l.Text.Contains("?") || txtEx2l.Text.Contains(",,"))
+				txtEx2l.Text.Contains(">") || txtEx2l.Text.Contains("/") || txtEx2l.Text.Contains("?") || txtEx2l.Text.Contains(",,") || Regex.IsMatch(txtEx2l.Text, "[^0-9,]"))
 			{
 				MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				txtEx2l.Clear();
@@ -68,7 +69,7 @@ namespace IEC8652
 				txtEx2a.Text.Contains("_") || txtEx2a.Text.Contains("=") || txtEx2a.Text.Contains("+") ||
 				txtEx2a.Text.Contains(";") || txtEx2a.Text.Contains(":") || txtEx2a.Text.Contains("|") ||
 				txtEx2a.Text.Contains("'") || txtEx2a.Text.Contains("<") || txtEx2a.Text.Contains(".") ||
-				txtEx2a.Text.Contains(">") || txtEx2a.Text.Contains("/") || txtEx2a.Text.Contains("?") || txtEx2a.Text.Contains(",,"))
+				txtEx2a.Text.Contains(">") || txtEx2a.Text.Contains("/") || txtEx2a.Text.Contains("?") || txtEx2a.Text.Contains(",,") || Regex.IsMatch(txtEx2a.Text, "[^0-9,]"))
 			{
 				MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				txtEx2a.Clear();
@@ -103,7 +104,7 @@ namespace IEC8652
 				txtEx2b.Text.Contains("_") || txtEx2b.Text.Contains("=") || txtEx2b.Text.Contains("+") ||
 				txtEx2b.Text.Contains(";") || txtEx2b.Text.Contains(":") || txtEx2b.Text.Contains("|") ||
 				txtEx2b.Text.Contains("'") || txtEx2b.Text.Contains("<") || txtEx2b.Text.Contains(".") ||
-				txtEx2b.Text.Contains(">") || txtEx2b.Text.Contains("/") || txtEx2b.Text.Contains("?") || txtEx2b.Text.Contains(",,"))
+				txtEx2b.Text.Contains(">") || txtEx2b.Text.Contains("/") || txtEx2b.Text.Contains("?") || txtEx2b.Text.Contains(",,") || Regex.IsMatch(txtEx2b.Text, "[^0-9,]"))
 			{
 				MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				txtEx2b.Clear();
@@ -138,7 +139,7 @@ namespace IEC8652
 				txtEx2d.Text.Contains("_") || txtEx2d.Text.Contains("=") || txtEx2d.Text.Contains("+") ||
 				txtEx2d.Text.Contains(";") || txtEx2d.Text.Contains(":") || txtEx2d.Text.Contains("|") ||
 				txtEx2d.Text.Contains("'") || txtEx2d.Text.Contains("<") || txtEx2d.Text.Contains(".") ||
-				txtEx2d.Text.Contains(">") || txtEx2d.Text.Contains("/") || txtEx2d.Text.Contains("?") || txtEx2d.Text.Contains(",,"))
+				txtEx2d.Text.Contains(">") || txtEx2d.Text.Contains("/") || txtEx2d.Text.Contains("?") || txtEx2d.Text.Contains(",,") || Regex.IsMatch(txtEx2d.Text, "[^0-9,]"))
 			{
 				MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				txtEx2d.Clear();
@@ -173,7 +174,7 @@ namespace IEC8652
 				txtEx2ms.Text.Contains("_") || txtEx2ms.Text.Contains("=") || txtEx2ms.Text.Contains("+") ||
 				txtEx2ms.Text.Contains(";") || txtEx2ms.Text.Contains(":") || txtEx2ms.Text.Contains("|") ||
 				txtEx2ms.Text.Contains("'") || txtEx2ms.Text.Contains("<") || txtEx2ms.Text.Contains(".") ||
-				txtEx2ms.Text.Contains(">") || txtEx2ms.Text.Contains("/") || txtEx2ms.Text.Contains("?") || txtEx2ms.Text.Contains(",,"))
+				txtEx2ms.Text.Contains(">") || txtEx2ms.Text.Contains("/") || txtEx2ms.Text.Contains("?") || txtEx2ms.Text.Contains(",,") || Regex.IsMatch(txtEx2ms.Text, "[^0-9,]"))
 			{
 				MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				txtEx2ms.Clear();
@@ -209,7 +210,7 @@ namespace IEC8652
 				txtEx2E.Text.Contains("_") || txtEx2E.Text.Contains("=") || txtEx2E.Text.Contains("+") ||
 				txtEx2E.Text.Contains(";") || txtEx2E.Text.Contains(":") || txtEx2E.Text.Contains("|") ||
 				txtEx2E.Text.Contains("'") || txtEx2E.Text.Contains("<") || txtEx2E.Text.Contains(".") ||
-				txtEx2E.Text.Contains(">") || txtEx2E.Text.Contains("/") || txtEx2E.Text.Contains("?") || txtEx2E.Text.Contains(",,"))
+				txtEx2E.Text.Contains(">") || txtEx2E.Text.Contains("/") || txtEx2E.Text.Contains("?") || txtEx2E.Text.Contains(",,") || Regex.IsMatch(txtEx2E.Text, "[^0-9,]"))
 			{
 				MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				txtEx2E.Clear();
@@ -244,7 +245,7 @@ namespace IEC8652
 				txtEx2Rpmin.Text.Contains("_") || txtEx2Rpmin.Text.Contains("=") || txtEx2Rpmin.Text.Contains("+") ||
 				txtEx2Rpmin.Text.Contains(";") || txtEx2Rpmin.Text.Contains(":") || txtEx2Rpmin.Text.Contains("|") ||
 				txtEx2Rpmin.Text.Contains("'") || txtEx2Rpmin.Text.Contains("<") || txtEx2Rpmin.Text.Contains(".") ||
-				txtEx2Rpmin.Text.Contains(">") || txtEx2Rpmin.Text.Contains("/") || txtEx2Rpmin.Text.Contains("?") || txtEx2Rpmin.Text.Contains(",,"))
+				txtEx2Rpmin.Text.Contains(">") || txtEx2Rpmin.Text.Contains("/") || txtEx2Rpmin.Text.Contains("?") || txtEx2Rpmin.Text.Contains(",,") || Regex.IsMatch(txtEx2Rpmin.Text, "[^0-9,]"))
 			{
 				MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				txtEx2Rpmin.Clear();
@@ -279,7 +280,7 @@ namespace IEC8652
 				txtEx2Rpmax.Text.Contains("_") || txtEx2Rpmax.Text.Contains("=") || txtEx2Rpmax.Text.Contains("+") ||
 				txtEx2Rpmax.Text.Contains(";") || txtEx2Rpmax.Text.Contains(":") || txtEx2Rpmax.Text.Contains("|") ||
 				txtEx2Rpmax.Text.Contains("'") || txtEx2Rpmax.Text.Contains("<") || txtEx2Rpmax.Text.Contains(".") ||
-				txtEx2Rpmax.Text.Contains(">") || txtEx2Rpmax.Text.Contains("/") || txtEx2Rpmax.Text.Contains("?") || txtEx2Rpmax.Text.Contains(",,"))
+				txtEx2Rpmax.Text.Contains(">") || txtEx2Rpmax.Text.Contains("/") || txtEx2Rpmax.Text.Contains("?") || txtEx2Rpmax.Text.Contains(",,") || Regex.IsMatch(txtEx2Rpmax.Text, "[^0-9,]"))
 			{
 				MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				txtEx2Rpmax.Clear();

@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace IEC8652
@@ -496,7 +497,7 @@ namespace IEC8652
               (txtEx6Ik3_2.Text.Contains("-")) || (txtEx6Ik3_2.Text.Contains("_")) || (txtEx6Ik3_2.Text.Contains("=")) || (txtEx6Ik3_2.Text.Contains("+")) ||
               (txtEx6Ik3_2.Text.Contains(";")) || (txtEx6Ik3_2.Text.Contains(":")) || (txtEx6Ik3_2.Text.Contains("|")) || (txtEx6Ik3_2.Text.Contains("'")) ||
               (txtEx6Ik3_2.Text.Contains("<")) || (txtEx6Ik3_2.Text.Contains(".")) || (txtEx6Ik3_2.Text.Contains(">")) || (txtEx6Ik3_2.Text.Contains("/")) ||
-              (txtEx6Ik3_2.Text.Contains("?")) || (txtEx6Ik3_2.Text.Contains(",,")))
+              (txtEx6Ik3_2.Text.Contains("?")) || (txtEx6Ik3_2.Text.Contains(",,")) || (Regex.IsMatch(txtEx6Ik3_2.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.",
                                         "Value Entry Error",
@@ -528,7 +529,7 @@ namespace IEC8652
               (txtEx6Ik3.Text.Contains("-")) || (txtEx6Ik3.Text.Contains("_")) || (txtEx6Ik3.Text.Contains("=")) || (txtEx6Ik3.Text.Contains("+")) ||
               (txtEx6Ik3.Text.Contains(";")) || (txtEx6Ik3.Text.Contains(":")) || (txtEx6Ik3.Text.Contains("|")) || (txtEx6Ik3.Text.Contains("'")) ||
               (txtEx6Ik3.Text.Contains("<")) || (txtEx6Ik3.Text.Contains(".")) || (txtEx6Ik3.Text.Contains(">")) || (txtEx6Ik3.Text.Contains("/")) ||
-              (txtEx6Ik3.Text.Contains("?")) || (txtEx6Ik3.Text.Contains(",,")))
+              (txtEx6Ik3.Text.Contains("?")) || (txtEx6Ik3.Text.Contains(",,")) || (Regex.IsMatch(txtEx6Ik3.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.",
                                          "Value Entry Error",
@@ -561,7 +562,7 @@ namespace IEC8652
               (txtEx6kappa.Text.Contains("-")) || (txtEx6kappa.Text.Contains("_")) || (txtEx6kappa.Text.Contains("=")) || (txtEx6kappa.Text.Contains("+")) ||
               (txtEx6kappa.Text.Contains(";")) || (txtEx6kappa.Text.Contains(":")) || (txtEx6kappa.Text.Contains("|")) || (txtEx6kappa.Text.Contains("'")) ||
               (txtEx6kappa.Text.Contains("<")) || (txtEx6kappa.Text.Contains(".")) || (txtEx6kappa.Text.Contains(">")) || (txtEx6kappa.Text.Contains("/")) ||
-              (txtEx6kappa.Text.Contains("?")) || (txtEx6kappa.Text.Contains(",,")))
+              (txtEx6kappa.Text.Contains("?")) || (txtEx6kappa.Text.Contains(",,")) || (Regex.IsMatch(txtEx6kappa.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.",
                                          "Value Entry Error",
@@ -599,7 +600,7 @@ namespace IEC8652
               (txtEx6Tk.Text.Contains("-")) || (txtEx6Tk.Text.Contains("_")) || (txtEx6Tk.Text.Contains("=")) || (txtEx6Tk.Text.Contains("+")) ||
               (txtEx6Tk.Text.Contains(";")) || (txtEx6Tk.Text.Contains(":")) || (txtEx6Tk.Text.Contains("|")) || (txtEx6Tk.Text.Contains("'")) ||
               (txtEx6Tk.Text.Contains("<")) || (txtEx6Tk.Text.Contains(".")) || (txtEx6Tk.Text.Contains(">")) || (txtEx6Tk.Text.Contains("/")) ||
-              (txtEx6Tk.Text.Contains("?")) || (txtEx6Tk.Text.Contains(",,")))
+              (txtEx6Tk.Text.Contains("?")) || (txtEx6Tk.Text.Contains(",,")) || (Regex.IsMatch(txtEx6Tk.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.",
                                         "Value Entry Error",

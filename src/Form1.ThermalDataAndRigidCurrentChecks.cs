@@ -2,6 +2,7 @@ using System;
 
 
 
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace IEC8652
@@ -18,7 +19,7 @@ namespace IEC8652
                 || txtEx6f.Text.Contains("Y") || txtEx6f.Text.Contains("z") || txtEx6f.Text.Contains("Z") || txtEx6f.Text.Contains("[") || txtEx6f.Text.Contains("{") || txtEx6f.Text.Contains("]") || txtEx6f.Text.Contains("}") || txtEx6f.Text.Contains("`") || txtEx6f.Text.Contains("~")
                 || txtEx6f.Text.Contains("!") || txtEx6f.Text.Contains("@") || txtEx6f.Text.Contains("#") || txtEx6f.Text.Contains("$") || txtEx6f.Text.Contains("^") || txtEx6f.Text.Contains("%") || txtEx6f.Text.Contains("&") || txtEx6f.Text.Contains("*") || txtEx6f.Text.Contains("(") || txtEx6f.Text.Contains(")")
                 || txtEx6f.Text.Contains("-") || txtEx6f.Text.Contains("_") || txtEx6f.Text.Contains("=") || txtEx6f.Text.Contains("+") || txtEx6f.Text.Contains(";") || txtEx6f.Text.Contains(":") || txtEx6f.Text.Contains("|") || txtEx6f.Text.Contains("'") || txtEx6f.Text.Contains("<") || txtEx6f.Text.Contains(".")
-                || txtEx6f.Text.Contains(">") || txtEx6f.Text.Contains("/") || txtEx6f.Text.Contains("?") || txtEx6f.Text.Contains(",,"))
+                || txtEx6f.Text.Contains(">") || txtEx6f.Text.Contains("/") || txtEx6f.Text.Contains("?") || txtEx6f.Text.Contains(",,") || Regex.IsMatch(txtEx6f.Text, "[^0-9,]"))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtEx6f.Clear();
@@ -35,7 +36,7 @@ namespace IEC8652
                 || txtEx6A.Text.Contains("Y") || txtEx6A.Text.Contains("z") || txtEx6A.Text.Contains("Z") || txtEx6A.Text.Contains("[") || txtEx6A.Text.Contains("{") || txtEx6A.Text.Contains("]") || txtEx6A.Text.Contains("}") || txtEx6A.Text.Contains("`") || txtEx6A.Text.Contains("~")
                 || txtEx6A.Text.Contains("!") || txtEx6A.Text.Contains("@") || txtEx6A.Text.Contains("#") || txtEx6A.Text.Contains("$") || txtEx6A.Text.Contains("^") || txtEx6A.Text.Contains("%") || txtEx6A.Text.Contains("&") || txtEx6A.Text.Contains("*") || txtEx6A.Text.Contains("(") || txtEx6A.Text.Contains(")")
                 || txtEx6A.Text.Contains("-") || txtEx6A.Text.Contains("_") || txtEx6A.Text.Contains("=") || txtEx6A.Text.Contains("+") || txtEx6A.Text.Contains(";") || txtEx6A.Text.Contains(":") || txtEx6A.Text.Contains("|") || txtEx6A.Text.Contains("'") || txtEx6A.Text.Contains("<") || txtEx6A.Text.Contains(".")
-                || txtEx6A.Text.Contains(">") || txtEx6A.Text.Contains("/") || txtEx6A.Text.Contains("?") || txtEx6A.Text.Contains(",,"))
+                || txtEx6A.Text.Contains(">") || txtEx6A.Text.Contains("/") || txtEx6A.Text.Contains("?") || txtEx6A.Text.Contains(",,") || Regex.IsMatch(txtEx6A.Text, "[^0-9,]"))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtEx6A.Clear();
@@ -52,7 +53,7 @@ namespace IEC8652
                 || txtEx6thetab.Text.Contains("Y") || txtEx6thetab.Text.Contains("z") || txtEx6thetab.Text.Contains("Z") || txtEx6thetab.Text.Contains("[") || txtEx6thetab.Text.Contains("{") || txtEx6thetab.Text.Contains("]") || txtEx6thetab.Text.Contains("}") || txtEx6thetab.Text.Contains("`") || txtEx6thetab.Text.Contains("~")
                 || txtEx6thetab.Text.Contains("!") || txtEx6thetab.Text.Contains("@") || txtEx6thetab.Text.Contains("#") || txtEx6thetab.Text.Contains("$") || txtEx6thetab.Text.Contains("^") || txtEx6thetab.Text.Contains("%") || txtEx6thetab.Text.Contains("&") || txtEx6thetab.Text.Contains("*") || txtEx6thetab.Text.Contains("(") || txtEx6thetab.Text.Contains(")")
                 || txtEx6thetab.Text.Contains("-") || txtEx6thetab.Text.Contains("_") || txtEx6thetab.Text.Contains("=") || txtEx6thetab.Text.Contains("+") || txtEx6thetab.Text.Contains(";") || txtEx6thetab.Text.Contains(":") || txtEx6thetab.Text.Contains("|") || txtEx6thetab.Text.Contains("'") || txtEx6thetab.Text.Contains("<") || txtEx6thetab.Text.Contains(".")
-                || txtEx6thetab.Text.Contains(">") || txtEx6thetab.Text.Contains("/") || txtEx6thetab.Text.Contains("?") || txtEx6thetab.Text.Contains(",,"))
+                || txtEx6thetab.Text.Contains(">") || txtEx6thetab.Text.Contains("/") || txtEx6thetab.Text.Contains("?") || txtEx6thetab.Text.Contains(",,") || Regex.IsMatch(txtEx6thetab.Text, "[^0-9,]"))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtEx6thetab.Clear();
@@ -69,7 +70,7 @@ namespace IEC8652
                 || txtEx6thetae.Text.Contains("Y") || txtEx6thetae.Text.Contains("z") || txtEx6thetae.Text.Contains("Z") || txtEx6thetae.Text.Contains("[") || txtEx6thetae.Text.Contains("{") || txtEx6thetae.Text.Contains("]") || txtEx6thetae.Text.Contains("}") || txtEx6thetae.Text.Contains("`") || txtEx6thetae.Text.Contains("~")
                 || txtEx6thetae.Text.Contains("!") || txtEx6thetae.Text.Contains("@") || txtEx6thetae.Text.Contains("#") || txtEx6thetae.Text.Contains("$") || txtEx6thetae.Text.Contains("^") || txtEx6thetae.Text.Contains("%") || txtEx6thetae.Text.Contains("&") || txtEx6thetae.Text.Contains("*") || txtEx6thetae.Text.Contains("(") || txtEx6thetae.Text.Contains(")")
                 || txtEx6thetae.Text.Contains("-") || txtEx6thetae.Text.Contains("_") || txtEx6thetae.Text.Contains("=") || txtEx6thetae.Text.Contains("+") || txtEx6thetae.Text.Contains(";") || txtEx6thetae.Text.Contains(":") || txtEx6thetae.Text.Contains("|") || txtEx6thetae.Text.Contains("'") || txtEx6thetae.Text.Contains("<") || txtEx6thetae.Text.Contains(".")
-                || txtEx6thetae.Text.Contains(">") || txtEx6thetae.Text.Contains("/") || txtEx6thetae.Text.Contains("?") || txtEx6thetae.Text.Contains(",,"))
+                || txtEx6thetae.Text.Contains(">") || txtEx6thetae.Text.Contains("/") || txtEx6thetae.Text.Contains("?") || txtEx6thetae.Text.Contains(",,") || Regex.IsMatch(txtEx6thetae.Text, "[^0-9,]"))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtEx6thetae.Clear();
@@ -86,7 +87,7 @@ namespace IEC8652
                 || txtEx6Bt.Text.Contains("Y") || txtEx6Bt.Text.Contains("z") || txtEx6Bt.Text.Contains("Z") || txtEx6Bt.Text.Contains("[") || txtEx6Bt.Text.Contains("{") || txtEx6Bt.Text.Contains("]") || txtEx6Bt.Text.Contains("}") || txtEx6Bt.Text.Contains("`") || txtEx6Bt.Text.Contains("~")
                 || txtEx6Bt.Text.Contains("!") || txtEx6Bt.Text.Contains("@") || txtEx6Bt.Text.Contains("#") || txtEx6Bt.Text.Contains("$") || txtEx6Bt.Text.Contains("^") || txtEx6Bt.Text.Contains("%") || txtEx6Bt.Text.Contains("&") || txtEx6Bt.Text.Contains("*") || txtEx6Bt.Text.Contains("(") || txtEx6Bt.Text.Contains(")")
                 || txtEx6Bt.Text.Contains("-") || txtEx6Bt.Text.Contains("_") || txtEx6Bt.Text.Contains("=") || txtEx6Bt.Text.Contains("+") || txtEx6Bt.Text.Contains(";") || txtEx6Bt.Text.Contains(":") || txtEx6Bt.Text.Contains("|") || txtEx6Bt.Text.Contains("'") || txtEx6Bt.Text.Contains("<") || txtEx6Bt.Text.Contains(".")
-                || txtEx6Bt.Text.Contains(">") || txtEx6Bt.Text.Contains("/") || txtEx6Bt.Text.Contains("?") || txtEx6Bt.Text.Contains(",,"))
+                || txtEx6Bt.Text.Contains(">") || txtEx6Bt.Text.Contains("/") || txtEx6Bt.Text.Contains("?") || txtEx6Bt.Text.Contains(",,") || Regex.IsMatch(txtEx6Bt.Text, "[^0-9,]"))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtEx6Bt.Clear();
@@ -103,7 +104,7 @@ namespace IEC8652
                 || txtEx2Ik3.Text.Contains("Y") || txtEx2Ik3.Text.Contains("z") || txtEx2Ik3.Text.Contains("Z") || txtEx2Ik3.Text.Contains("[") || txtEx2Ik3.Text.Contains("{") || txtEx2Ik3.Text.Contains("]") || txtEx2Ik3.Text.Contains("}") || txtEx2Ik3.Text.Contains("`") || txtEx2Ik3.Text.Contains("~")
                 || txtEx2Ik3.Text.Contains("!") || txtEx2Ik3.Text.Contains("@") || txtEx2Ik3.Text.Contains("#") || txtEx2Ik3.Text.Contains("$") || txtEx2Ik3.Text.Contains("^") || txtEx2Ik3.Text.Contains("%") || txtEx2Ik3.Text.Contains("&") || txtEx2Ik3.Text.Contains("*") || txtEx2Ik3.Text.Contains("(") || txtEx2Ik3.Text.Contains(")")
                 || txtEx2Ik3.Text.Contains("-") || txtEx2Ik3.Text.Contains("_") || txtEx2Ik3.Text.Contains("=") || txtEx2Ik3.Text.Contains("+") || txtEx2Ik3.Text.Contains(";") || txtEx2Ik3.Text.Contains(":") || txtEx2Ik3.Text.Contains("|") || txtEx2Ik3.Text.Contains("'") || txtEx2Ik3.Text.Contains("<") || txtEx2Ik3.Text.Contains(".")
-                || txtEx2Ik3.Text.Contains(">") || txtEx2Ik3.Text.Contains("/") || txtEx2Ik3.Text.Contains("?") || txtEx2Ik3.Text.Contains(",,"))
+                || txtEx2Ik3.Text.Contains(">") || txtEx2Ik3.Text.Contains("/") || txtEx2Ik3.Text.Contains("?") || txtEx2Ik3.Text.Contains(",,") || Regex.IsMatch(txtEx2Ik3.Text, "[^0-9,]"))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtEx2Ik3.Clear();
@@ -120,7 +121,7 @@ namespace IEC8652
                 || txtEx2kappa.Text.Contains("Y") || txtEx2kappa.Text.Contains("z") || txtEx2kappa.Text.Contains("Z") || txtEx2kappa.Text.Contains("[") || txtEx2kappa.Text.Contains("{") || txtEx2kappa.Text.Contains("]") || txtEx2kappa.Text.Contains("}") || txtEx2kappa.Text.Contains("`") || txtEx2kappa.Text.Contains("~")
                 || txtEx2kappa.Text.Contains("!") || txtEx2kappa.Text.Contains("@") || txtEx2kappa.Text.Contains("#") || txtEx2kappa.Text.Contains("$") || txtEx2kappa.Text.Contains("^") || txtEx2kappa.Text.Contains("%") || txtEx2kappa.Text.Contains("&") || txtEx2kappa.Text.Contains("*") || txtEx2kappa.Text.Contains("(") || txtEx2kappa.Text.Contains(")")
                 || txtEx2kappa.Text.Contains("-") || txtEx2kappa.Text.Contains("_") || txtEx2kappa.Text.Contains("=") || txtEx2kappa.Text.Contains("+") || txtEx2kappa.Text.Contains(";") || txtEx2kappa.Text.Contains(":") || txtEx2kappa.Text.Contains("|") || txtEx2kappa.Text.Contains("'") || txtEx2kappa.Text.Contains("<") || txtEx2kappa.Text.Contains(".")
-                || txtEx2kappa.Text.Contains(">") || txtEx2kappa.Text.Contains("/") || txtEx2kappa.Text.Contains("?") || txtEx2kappa.Text.Contains(",,"))
+                || txtEx2kappa.Text.Contains(">") || txtEx2kappa.Text.Contains("/") || txtEx2kappa.Text.Contains("?") || txtEx2kappa.Text.Contains(",,") || Regex.IsMatch(txtEx2kappa.Text, "[^0-9,]"))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtEx2kappa.Clear();
@@ -137,7 +138,7 @@ namespace IEC8652
                 || txtEx2f.Text.Contains("Y") || txtEx2f.Text.Contains("z") || txtEx2f.Text.Contains("Z") || txtEx2f.Text.Contains("[") || txtEx2f.Text.Contains("{") || txtEx2f.Text.Contains("]") || txtEx2f.Text.Contains("}") || txtEx2f.Text.Contains("`") || txtEx2f.Text.Contains("~")
                 || txtEx2f.Text.Contains("!") || txtEx2f.Text.Contains("@") || txtEx2f.Text.Contains("#") || txtEx2f.Text.Contains("$") || txtEx2f.Text.Contains("^") || txtEx2f.Text.Contains("%") || txtEx2f.Text.Contains("&") || txtEx2f.Text.Contains("*") || txtEx2f.Text.Contains("(") || txtEx2f.Text.Contains(")")
                 || txtEx2f.Text.Contains("-") || txtEx2f.Text.Contains("_") || txtEx2f.Text.Contains("=") || txtEx2f.Text.Contains("+") || txtEx2f.Text.Contains(";") || txtEx2f.Text.Contains(":") || txtEx2f.Text.Contains("|") || txtEx2f.Text.Contains("'") || txtEx2f.Text.Contains("<") || txtEx2f.Text.Contains(".")
-                || txtEx2f.Text.Contains(">") || txtEx2f.Text.Contains("/") || txtEx2f.Text.Contains("?") || txtEx2f.Text.Contains(",,"))
+                || txtEx2f.Text.Contains(">") || txtEx2f.Text.Contains("/") || txtEx2f.Text.Contains("?") || txtEx2f.Text.Contains(",,") || Regex.IsMatch(txtEx2f.Text, "[^0-9,]"))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtEx2f.Clear();

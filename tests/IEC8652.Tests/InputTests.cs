@@ -11,9 +11,11 @@ namespace IEC8652.Tests
 		{
 			using (Window w = new Window())
 			{
-				w.Type("txtEx2l", "1a", "txtEx5a", "4.5", "txtEx6A", "3%", "txtEx6f", "50,5");
-				Assert.Equal(new[] { "", "", "", "50,5" }, new[] { w.Text("txtEx2l"), w.Text("txtEx5a"), w.Text("txtEx6A"), w.Text("txtEx6f") });
-				Assert.Equal(Enumerable.Repeat("You must enter a value.", 3), w.messages);
+				w.Type("txtEx2l", "1a", "txtEx5a", "4.5", "txtEx6A", "3%", "txtEx6f", "50,5",
+					"txtEx2a", "0 3", "txtEx5l", "4\"0", "txtEx6Tk", "0\\5", "txtEx5nc", "2α");
+				Assert.Equal(new[] { "", "", "", "50,5", "", "", "", "" }, new[] { w.Text("txtEx2l"), w.Text("txtEx5a"), w.Text("txtEx6A"), w.Text("txtEx6f"),
+					w.Text("txtEx2a"), w.Text("txtEx5l"), w.Text("txtEx6Tk"), w.Text("txtEx5nc") });
+				Assert.Equal(Enumerable.Repeat("You must enter a value.", 7), w.messages);
 			}
 		}
 
