@@ -50,7 +50,8 @@ namespace IEC8652
                 || txtEx5l.Text.Contains("|") || txtEx5l.Text.Contains("'")
                 || txtEx5l.Text.Contains("<") || txtEx5l.Text.Contains(".")
                 || txtEx5l.Text.Contains(">") || txtEx5l.Text.Contains("/")
-                || txtEx5l.Text.Contains("?") || txtEx5l.Text.Contains(",,") || Regex.IsMatch(txtEx5l.Text, "[^0-9,]")))
+                || txtEx5l.Text.Contains("?") || txtEx5l.Text.Contains(",,")
+                || Regex.IsMatch(txtEx5l.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -104,7 +105,8 @@ namespace IEC8652
                 || txtEx5lc.Text.Contains("|") || txtEx5lc.Text.Contains("'")
                 || txtEx5lc.Text.Contains("<") || txtEx5lc.Text.Contains(".")
                 || txtEx5lc.Text.Contains(">") || txtEx5lc.Text.Contains("/")
-                || txtEx5lc.Text.Contains("?") || txtEx5lc.Text.Contains(",,") || Regex.IsMatch(txtEx5lc.Text, "[^0-9,]")))
+                || txtEx5lc.Text.Contains("?") || txtEx5lc.Text.Contains(",,")
+                || Regex.IsMatch(txtEx5lc.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -157,7 +159,8 @@ namespace IEC8652
                 || txtEx5a.Text.Contains("|") || txtEx5a.Text.Contains("'")
                 || txtEx5a.Text.Contains("<") || txtEx5a.Text.Contains(".")
                 || txtEx5a.Text.Contains(">") || txtEx5a.Text.Contains("/")
-                || txtEx5a.Text.Contains("?") || txtEx5a.Text.Contains(",,") || Regex.IsMatch(txtEx5a.Text, "[^0-9,]")))
+                || txtEx5a.Text.Contains("?") || txtEx5a.Text.Contains(",,")
+                || Regex.IsMatch(txtEx5a.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -211,7 +214,8 @@ namespace IEC8652
                 || txtEx5S.Text.Contains("|") || txtEx5S.Text.Contains("'")
                 || txtEx5S.Text.Contains("<") || txtEx5S.Text.Contains(".")
                 || txtEx5S.Text.Contains(">") || txtEx5S.Text.Contains("/")
-                || txtEx5S.Text.Contains("?") || txtEx5S.Text.Contains(",,") || Regex.IsMatch(txtEx5S.Text, "[^0-9,]")))
+                || txtEx5S.Text.Contains("?") || txtEx5S.Text.Contains(",,")
+                || Regex.IsMatch(txtEx5S.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -265,7 +269,8 @@ namespace IEC8652
                 || txtEx5As.Text.Contains("|") || txtEx5As.Text.Contains("'")
                 || txtEx5As.Text.Contains("<") || txtEx5As.Text.Contains(".")
                 || txtEx5As.Text.Contains(">") || txtEx5As.Text.Contains("/")
-                || txtEx5As.Text.Contains("?") || txtEx5As.Text.Contains(",,") || Regex.IsMatch(txtEx5As.Text, "[^0-9,]")))
+                || txtEx5As.Text.Contains("?") || txtEx5As.Text.Contains(",,")
+                || Regex.IsMatch(txtEx5As.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -319,7 +324,8 @@ namespace IEC8652
                 || txtEx5ms.Text.Contains("|") || txtEx5ms.Text.Contains("'")
                 || txtEx5ms.Text.Contains("<") || txtEx5ms.Text.Contains(".")
                 || txtEx5ms.Text.Contains(">") || txtEx5ms.Text.Contains("/")
-                || txtEx5ms.Text.Contains("?") || txtEx5ms.Text.Contains(",,") || Regex.IsMatch(txtEx5ms.Text, "[^0-9,]")))
+                || txtEx5ms.Text.Contains("?") || txtEx5ms.Text.Contains(",,")
+                || Regex.IsMatch(txtEx5ms.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -372,7 +378,8 @@ namespace IEC8652
                 || txtEx5f.Text.Contains("|") || txtEx5f.Text.Contains("'")
                 || txtEx5f.Text.Contains("<") || txtEx5f.Text.Contains(".")
                 || txtEx5f.Text.Contains(">") || txtEx5f.Text.Contains("/")
-                || txtEx5f.Text.Contains("?") || txtEx5f.Text.Contains(",,") || Regex.IsMatch(txtEx5f.Text, "[^0-9,]")))
+                || txtEx5f.Text.Contains("?") || txtEx5f.Text.Contains(",,")
+                || Regex.IsMatch(txtEx5f.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -426,7 +433,8 @@ namespace IEC8652
                 || txtEx5E.Text.Contains("|") || txtEx5E.Text.Contains("'")
                 || txtEx5E.Text.Contains("<") || txtEx5E.Text.Contains(".")
                 || txtEx5E.Text.Contains(">") || txtEx5E.Text.Contains("/")
-                || txtEx5E.Text.Contains("?") || txtEx5E.Text.Contains(",,") || Regex.IsMatch(txtEx5E.Text, "[^0-9,]")))
+                || txtEx5E.Text.Contains("?") || txtEx5E.Text.Contains(",,")
+                || Regex.IsMatch(txtEx5E.Text, "[^0-9,]")))
             {
                 MessageBox.Show("You must enter a value.", "Value Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtEx5E.Clear();
